@@ -1,0 +1,10 @@
+namespace Common.ValueObjects
+{
+    public enum TipoReparacion
+    {
+        TODOS = -1,
+        COMPLETA,
+        PARCIAL
+    }
+    
+}

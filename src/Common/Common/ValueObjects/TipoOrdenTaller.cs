@@ -1,0 +1,9 @@
+namespace Common.ValueObjects
+{
+   public enum TipoOrdenTaller
+    {
+       TODOS = -1,
+       PREVENTIVO,
+       CORRECTIVO
+    } 
+}

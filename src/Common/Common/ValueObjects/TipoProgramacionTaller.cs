@@ -1,0 +1,9 @@
+namespace Common.ValueObjects
+{
+    public enum TipoProgramacionTaller
+    {
+        TODOS = -1,
+        INMEDIATA,
+        PROGRAMADA
+    }
+}
